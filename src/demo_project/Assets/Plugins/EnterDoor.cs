@@ -1,0 +1,20 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class EnterDoor : MonoBehaviour {
+
+	// Use this for initialization
+	public void Start () {
+	
+	}
+	
+	// Update is called once per frame
+	public void Update () {
+	
+	}
+	
+	public void OnTriggerEnter(Collider other) {
+		Debug.Log("Hi?");
+		Application.LoadLevel(destination);
+	}
+}

@@ -1,0 +1,19 @@
+using UnityEngine;
+
+[System.Serializable]
+public partial class Spell : MonoBehaviour {
+
+	// Use this for initialization
+	public void Start () {
+		spell_speed = 5;
+	}
+	
+	// Update is called once per frame
+	public void Update () {
+		if(Input.GetMouseButtonDown(0)) {
+			Debug.Log("Boom!");
+			GameObject temp = Instantiate(spell, transform.position, transform.rotation) as GameObject;
+			temp.rigidbody.AddRelativeForce(Vector3.forward*1000);
+		}
+	}
+}
