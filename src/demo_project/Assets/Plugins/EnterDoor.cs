@@ -2,6 +2,7 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class EnterDoor : MonoBehaviour {
+	public string destination;
 
 	// Use this for initialization
 	public void Start () {

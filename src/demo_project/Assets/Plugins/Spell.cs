@@ -2,6 +2,8 @@ using UnityEngine;
 
 [System.Serializable]
 public partial class Spell : MonoBehaviour {
+	public GameObject spell;
+	public float spell_speed;
 
 	// Use this for initialization
 	public void Start () {
