@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class EnterDoor : MonoBehaviour {
+public class EnterDoor : MonoBehaviour {
 	public string destination;
 
 	// Use this for initialization

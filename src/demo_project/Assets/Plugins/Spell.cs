@@ -1,7 +1,7 @@
 using UnityEngine;
 
 [System.Serializable]
-public partial class Spell : MonoBehaviour {
+public class Spell : MonoBehaviour {
 	public GameObject spell;
 	public float spell_speed;
 
